@@ -7,6 +7,7 @@ namespace FENROZA.Localization.Foundation.Implementation
   /// </summary>
   internal sealed class _Common : FENROZA.Localization.Foundation.Private.Common
   {
+    internal static bool DummyMember;
     /// <summary>
     /// A static constructor runs once, before the first use of the type. So every text below is set
     /// before any of them is read. The class only assigns values and holds no other logic, so the

@@ -7,6 +7,7 @@ namespace FENROZA.Localization.Foundation.Implementation {
     /// first used, so they hold only after something touches _Dialog.
     /// </summary>
     internal sealed class _Dialog : Dialog {
+        internal static bool DummyMember;
         static _Dialog() {
             Dialog.Settings_Title_ = "Settings[ge]";
             Dialog.Settings_Save_Error_ = "An error occurred saving your settings.  Please check to make sure you have not provided invalid data, then try again.[ge]";

@@ -3,6 +3,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class _View : View
     {
+        internal static bool DummyMember;
         /// <summary>
         /// This static constructor runs once per AppDomain, before the first access to a static
         /// member of _View. It overwrites the inherited View fields with the "[ge]"-tagged
@@ -54,6 +55,7 @@ namespace FENROZA.Localization.Foundation.Implementation
     }
     internal sealed class AppStrings : App
     {
+        internal static bool DummyMember;
         /// <summary>
         /// This fills the inherited App title and release-stage labels, once per AppDomain, with
         /// "[ge]"-tagged placeholders.
