@@ -81,10 +81,10 @@ namespace FENROZA.Localization.Foundation.Implementation
             // instead of on first use. The assigned value itself carries no meaning here. Each
             // table needs its own line, because a table left out stays unfilled until some code
             // touches it.
-            global::FENROZA.Localization.Foundation.Implementation._Dialog.DummyMember = true;
-            global::FENROZA.Localization.Foundation.Implementation._Common.DummyMember = true;
-            global::FENROZA.Localization.Foundation.Implementation._View.DummyMember = true;
-            global::FENROZA.Localization.Foundation.Implementation.AppStrings.DummyMember = true;
+            _Dialog.DummyMember = true;
+            _Common.DummyMember = true;
+            _View.DummyMember = true;
+            AppStrings.DummyMember = true;
         }
     }
 }
