@@ -3,7 +3,7 @@ namespace FENROZA.Localization.Foundation.Implementation {
     using FENROZA.Localization.Foundation.Private;
 
     /// <summary>
-    /// Assigns the German-market strings to the shared static fields of Dialog when this type is
+    /// Assigns the "[ge]"-tagged test strings to the shared static fields of Dialog when this type is
     /// first used, so they hold only after something touches _Dialog.
     /// </summary>
     internal sealed class _Dialog : Dialog {
